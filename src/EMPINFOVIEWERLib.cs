@@ -141,6 +141,40 @@ namespace EMPINFOVIEWERLib
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadLastInfo();
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnSelectionClearedEventHandler OnSelectionCleared;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnSelectionAddedEventHandler OnSelectionAdded;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnSelectionRemovedEventHandler OnSelectionRemoved;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnSelectionSetEventHandler OnSelectionSet;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnLButtonDownEventHandler OnLButtonDown;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnLButtonUpEventHandler OnLButtonUp;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnRButtonDownEventHandler OnRButtonDown;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnRButtonUpEventHandler OnRButtonUp;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnRButtonDblClkEventHandler OnRButtonDblClk;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnInsertedItemsEventHandler OnInsertedItems;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnRemovedItemsEventHandler OnRemovedItems;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnUnLoadEventHandler OnUnLoad;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnPreloadEventHandler OnPreload;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnCloseAlertEventHandler OnCloseAlert;
+        
+        public virtual extern event _IEmpInfoViewerEvents_OnCloseViewerEventHandler OnCloseViewer;
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -172,6 +206,7 @@ namespace EMPINFOVIEWERLib
     /// creates that class. TypeLibType 4176 is 0x1050: Dispatchable, Dual and Hidden.
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpIVSelectionClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("26992B64-E53C-4C03-9854-607EF5E4AD03")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     [System.Reflection.DefaultMemberAttribute("Item")]
@@ -184,6 +219,7 @@ namespace EMPINFOVIEWERLib
     /// adds no members and only carries that mapping.
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpInfoViewerClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B03335F2-733E-4489-9E38-55E16D360823")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     public interface EmpInfoViewer : IEmpInfoViewer
@@ -195,6 +231,7 @@ namespace EMPINFOVIEWERLib
     /// interface, and changing either GUID splits them.
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpInfoViewerItemClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8501CDEC-3D89-4DB4-B665-E7F93AEAFC3C")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     public interface EmpInfoViewerItem : IEmpInfoViewerItem
@@ -358,6 +395,28 @@ namespace EMPINFOVIEWERLib
         void OnCloseViewer();
     }
     
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IEmpInfoViewerEvents), typeof(_IEmpInfoViewerEvents_EventProvider))]
+    public interface _IEmpInfoViewerEvents_Event
+    {
+        event _IEmpInfoViewerEvents_OnSelectionClearedEventHandler OnSelectionCleared;
+        event _IEmpInfoViewerEvents_OnSelectionAddedEventHandler OnSelectionAdded;
+        event _IEmpInfoViewerEvents_OnSelectionRemovedEventHandler OnSelectionRemoved;
+        event _IEmpInfoViewerEvents_OnSelectionSetEventHandler OnSelectionSet;
+        event _IEmpInfoViewerEvents_OnLButtonDownEventHandler OnLButtonDown;
+        event _IEmpInfoViewerEvents_OnLButtonUpEventHandler OnLButtonUp;
+        event _IEmpInfoViewerEvents_OnRButtonDownEventHandler OnRButtonDown;
+        event _IEmpInfoViewerEvents_OnRButtonUpEventHandler OnRButtonUp;
+        event _IEmpInfoViewerEvents_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        event _IEmpInfoViewerEvents_OnRButtonDblClkEventHandler OnRButtonDblClk;
+        event _IEmpInfoViewerEvents_OnInsertedItemsEventHandler OnInsertedItems;
+        event _IEmpInfoViewerEvents_OnRemovedItemsEventHandler OnRemovedItems;
+        event _IEmpInfoViewerEvents_OnUnLoadEventHandler OnUnLoad;
+        event _IEmpInfoViewerEvents_OnErrorEventHandler OnError;
+        event _IEmpInfoViewerEvents_OnPreloadEventHandler OnPreload;
+        event _IEmpInfoViewerEvents_OnCloseAlertEventHandler OnCloseAlert;
+        event _IEmpInfoViewerEvents_OnCloseViewerEventHandler OnCloseViewer;
+    }
+    
     /// <summary>
     /// ComVisible(false) keeps these delegates out of any exported type library. They exist only so
     /// .NET code can subscribe to the events, and each signature must match its event method
@@ -380,7 +439,25 @@ namespace EMPINFOVIEWERLib
     public delegate void _IEmpInfoViewerEvents_OnInsertedItemsEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EMPAPPBASELib.EmpAppItemList InsertedItemList);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IEmpInfoViewerEvents_OnLButtonDblClkEventHandler([System.Runtime.InteropServices.InAttribute()] int Flag, [System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EmpInfoViewerItem DblClickedItem);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IEmpInfoViewerEvents_OnLButtonDownEventHandler([System.Runtime.InteropServices.InAttribute()] int Flag, [System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EmpInfoViewerItem ClickedItem);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IEmpInfoViewerEvents_OnLButtonUpEventHandler([System.Runtime.InteropServices.InAttribute()] int Flag, [System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EmpInfoViewerItem ClickedItem);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IEmpInfoViewerEvents_OnPreloadEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IEmpInfoViewerEvents_OnRButtonDblClkEventHandler([System.Runtime.InteropServices.InAttribute()] int Flag, [System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EmpInfoViewerItem DblClickedItem);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IEmpInfoViewerEvents_OnRButtonDownEventHandler([System.Runtime.InteropServices.InAttribute()] int Flag, [System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EmpInfoViewerItem ClickedItem);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IEmpInfoViewerEvents_OnRButtonUpEventHandler([System.Runtime.InteropServices.InAttribute()] int Flag, [System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int y, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EmpInfoViewerItem ClickedItem);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IEmpInfoViewerEvents_OnRemovedItemsEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] EMPAPPBASELib.EmpAppItemList RemovedItemList);
