@@ -21,8 +21,12 @@ namespace ViewerExample
             selection.Add(new StandInViewerItem());
             selection.Add(new StandInViewerItem());
 
-            _IEmpInfoViewerEvents_OnPreloadEventHandler onPreload = () => Console.WriteLine("  OnPreload");
-            _IEmpInfoViewerEvents_OnSelectionAddedEventHandler onSelectionAdded = list =>
+            _IEmpInfoViewerEvents_OnLButtonDownEventHandler onLButtonDown = (flag, x, y, item) =>
+                Console.WriteLine("  OnLButtonDown: flag {0}, x {1}, y {2}, item {3} of the selection", flag, x, y, selection.IndexOf((EmpAppItem)item));
+
+            Console.WriteLine("Subscribing to OnPreload, OnSelectionAdded, OnLButtonDown, OnError and OnUnLoad");
+            events.OnPreload += () => Console.WriteLine("  OnPreload");
+            events.OnSelectionAdded += list =>
             {
                 Console.WriteLine("  OnSelectionAdded: {0} items", list.Size);
                 for (int index = 0; index < list.Size; index++)
@@ -30,17 +34,9 @@ namespace ViewerExample
                     Console.WriteLine("    item {0}: {1}", index, list.Item(index) is EmpInfoViewerItem ? "viewer item" : "other");
                 }
             };
-            _IEmpInfoViewerEvents_OnLButtonDownEventHandler onLButtonDown = (flag, x, y, item) =>
-                Console.WriteLine("  OnLButtonDown: flag {0}, x {1}, y {2}, item {3} of the selection", flag, x, y, selection.IndexOf((EmpAppItem)item));
-            _IEmpInfoViewerEvents_OnErrorEventHandler onError = info => Console.WriteLine("  OnError: {0}", info);
-            _IEmpInfoViewerEvents_OnUnLoadEventHandler onUnLoad = () => Console.WriteLine("  OnUnLoad");
-
-            Console.WriteLine("Subscribing to OnPreload, OnSelectionAdded, OnLButtonDown, OnError and OnUnLoad");
-            events.OnPreload += onPreload;
-            events.OnSelectionAdded += onSelectionAdded;
             events.OnLButtonDown += onLButtonDown;
-            events.OnError += onError;
-            events.OnUnLoad += onUnLoad;
+            events.OnError += info => Console.WriteLine("  OnError: {0}", info);
+            events.OnUnLoad += () => Console.WriteLine("  OnUnLoad");
 
             Console.WriteLine("Control raises OnPreload");
             control.Raise(sink => sink.OnPreload());
