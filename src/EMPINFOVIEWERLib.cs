@@ -220,7 +220,7 @@ namespace EMPINFOVIEWERLib
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpInfoViewerClass))]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("B03335F2-733E-4489-9E38-55E16D360823")]
+    [System.Runtime.InteropServices.GuidAttribute("1A388B17-36A9-4C51-A7CC-3353014C4E27")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     public interface EmpInfoViewer : IEmpInfoViewer
     {
