@@ -161,11 +161,18 @@ namespace EMPINFOVIEWERLib {
         }
         
         /// <summary>
+        /// The collector runs this once nothing holds the provider; Dispose runs Cleanup itself.
+        /// </summary>
+        ~_IEmpInfoViewerEvents_EventProvider() {
+            this.Cleanup();
+        }
+        
+        /// <summary>
         /// Ends every connection still open and releases the connection point, as the last remove
         /// does. It is a finalizer's work, so it lets no exception out; both fields are reset even
         /// when the release fails, and a later add runs Init again.
         /// </summary>
-        public void Finalize() {
+        private void Cleanup() {
             lock (this) {
                 try {
                     if ((this.m_ConnectionPoint != null)) {

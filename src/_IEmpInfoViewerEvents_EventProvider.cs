@@ -911,9 +911,9 @@ namespace EMPINFOVIEWERLib {
         }
         
         public void Dispose() {
-            // Finalize is called directly here. SuppressFinalize then keeps the collector from
-            // running it a second time for this instance.
-            this.Finalize();
+            // The finalizer's Cleanup is called directly here. SuppressFinalize then keeps the
+            // collector from running it a second time for this instance.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -3,6 +3,7 @@ namespace EmpInfoViewer.Tests
     using System;
     using System.Collections.Generic;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using EMPAPPBASELib;
@@ -187,7 +188,7 @@ namespace EmpInfoViewer.Tests
         }
 
         [Fact]
-        public void DisposeEndsEveryConnection()
+        public void DisposeOrCollectionEndsEveryConnection()
         {
             StandInViewer viewer = new StandInViewer();
             _IEmpInfoViewerEvents_Event events = viewer;
@@ -201,6 +202,23 @@ namespace EmpInfoViewer.Tests
             viewer.Raise(s => s.OnPreload());
 
             Assert.Equal(0, calls);
+
+            StandInViewer container = new StandInViewer();
+            AddThroughUnreachableProvider(container, () => calls++);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            container.Raise(s => s.OnUnLoad());
+
+            Assert.Equal(0, calls);
+        }
+
+        /// <summary>
+        /// Adds a handler through a provider that nothing holds once this returns.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void AddThroughUnreachableProvider(object container, _IEmpInfoViewerEvents_OnUnLoadEventHandler handler)
+        {
+            CreateProvider(container).OnUnLoad += handler;
         }
 
         /// <summary>
