@@ -52,27 +52,27 @@ namespace EMPINFOVIEWERLib
         /// <summary>
         /// The list is passed on unchanged, so a null list reaches the handler as null.
         /// </summary>
-        public void OnSelectionAdded(EMPAPPBASELib.EmpAppItemList a)
+        public void OnSelectionAdded(EMPAPPBASELib.EmpAppItemList AddedItemList)
         {
             if (this.m_OnSelectionAddedDelegate != null)
             {
-                this.m_OnSelectionAddedDelegate(a);
+                this.m_OnSelectionAddedDelegate(AddedItemList);
             }
         }
 
-        public void OnSelectionRemoved(EMPAPPBASELib.EmpAppItemList a)
+        public void OnSelectionRemoved(EMPAPPBASELib.EmpAppItemList RemovedItemList)
         {
             if (this.m_OnSelectionRemovedDelegate != null)
             {
-                this.m_OnSelectionRemovedDelegate(a);
+                this.m_OnSelectionRemovedDelegate(RemovedItemList);
             }
         }
 
-        public void OnSelectionSet(EMPAPPBASELib.EmpAppItemList a)
+        public void OnSelectionSet(EMPAPPBASELib.EmpAppItemList SetItemList)
         {
             if (this.m_OnSelectionSetDelegate != null)
             {
-                this.m_OnSelectionSetDelegate(a);
+                this.m_OnSelectionSetDelegate(SetItemList);
             }
         }
 
@@ -80,67 +80,67 @@ namespace EMPINFOVIEWERLib
         /// The three integers and the item are passed through in the same order, with no checks or
         /// conversion.
         /// </summary>
-        public void OnLButtonDown(int a, int b, int c, EmpInfoViewerItem d)
+        public void OnLButtonDown(int Flag, int x, int y, EmpInfoViewerItem ClickedItem)
         {
             if (this.m_OnLButtonDownDelegate != null)
             {
-                this.m_OnLButtonDownDelegate(a, b, c, d);
+                this.m_OnLButtonDownDelegate(Flag, x, y, ClickedItem);
             }
         }
 
-        public void OnLButtonUp(int a, int b, int c, EmpInfoViewerItem d)
+        public void OnLButtonUp(int Flag, int x, int y, EmpInfoViewerItem ClickedItem)
         {
             if (this.m_OnLButtonUpDelegate != null)
             {
-                this.m_OnLButtonUpDelegate(a, b, c, d);
+                this.m_OnLButtonUpDelegate(Flag, x, y, ClickedItem);
             }
         }
 
-        public void OnRButtonDown(int a, int b, int c, EmpInfoViewerItem d)
+        public void OnRButtonDown(int Flag, int x, int y, EmpInfoViewerItem ClickedItem)
         {
             if (this.m_OnRButtonDownDelegate != null)
             {
-                this.m_OnRButtonDownDelegate(a, b, c, d);
+                this.m_OnRButtonDownDelegate(Flag, x, y, ClickedItem);
             }
         }
 
-        public void OnRButtonUp(int a, int b, int c, EmpInfoViewerItem d)
+        public void OnRButtonUp(int Flag, int x, int y, EmpInfoViewerItem ClickedItem)
         {
             if (this.m_OnRButtonUpDelegate != null)
             {
-                this.m_OnRButtonUpDelegate(a, b, c, d);
+                this.m_OnRButtonUpDelegate(Flag, x, y, ClickedItem);
             }
         }
 
-        public void OnLButtonDblClk(int a, int b, int c, EmpInfoViewerItem d)
+        public void OnLButtonDblClk(int Flag, int x, int y, EmpInfoViewerItem DblClickedItem)
         {
             if (this.m_OnLButtonDblClkDelegate != null)
             {
-                this.m_OnLButtonDblClkDelegate(a, b, c, d);
+                this.m_OnLButtonDblClkDelegate(Flag, x, y, DblClickedItem);
             }
         }
 
-        public void OnRButtonDblClk(int a, int b, int c, EmpInfoViewerItem d)
+        public void OnRButtonDblClk(int Flag, int x, int y, EmpInfoViewerItem DblClickedItem)
         {
             if (this.m_OnRButtonDblClkDelegate != null)
             {
-                this.m_OnRButtonDblClkDelegate(a, b, c, d);
+                this.m_OnRButtonDblClkDelegate(Flag, x, y, DblClickedItem);
             }
         }
 
-        public void OnInsertedItems(EMPAPPBASELib.EmpAppItemList a)
+        public void OnInsertedItems(EMPAPPBASELib.EmpAppItemList InsertedItemList)
         {
             if (this.m_OnInsertedItemsDelegate != null)
             {
-                this.m_OnInsertedItemsDelegate(a);
+                this.m_OnInsertedItemsDelegate(InsertedItemList);
             }
         }
 
-        public void OnRemovedItems(EMPAPPBASELib.EmpAppItemList a)
+        public void OnRemovedItems(EMPAPPBASELib.EmpAppItemList RemovedItemList)
         {
             if (this.m_OnRemovedItemsDelegate != null)
             {
-                this.m_OnRemovedItemsDelegate(a);
+                this.m_OnRemovedItemsDelegate(RemovedItemList);
             }
         }
 
@@ -156,11 +156,11 @@ namespace EMPINFOVIEWERLib
         /// The execution info is passed through as received; this sink does not inspect or raise
         /// it.
         /// </summary>
-        public void OnError(EMPAPPBASELib.EmpExecutionInfo a)
+        public void OnError(EMPAPPBASELib.EmpExecutionInfo ExecutionInfo)
         {
             if (this.m_OnErrorDelegate != null)
             {
-                this.m_OnErrorDelegate(a);
+                this.m_OnErrorDelegate(ExecutionInfo);
             }
         }
 
