@@ -3,11 +3,11 @@ namespace EMPINFOVIEWERLib
     
     
     /// <summary>
-    /// TypeLibType 2 is TypeLibTypeFlags.FCanCreate, so this coclass can be created directly with
-    /// new. ComImport plus ClassInterfaceType.None means the runtime creates the COM object by this
-    /// GUID and exposes no generated class interface of its own.
+    /// FCanCreate means this coclass can be created directly with new. ComImport plus
+    /// ClassInterfaceType.None means the runtime creates the COM object by this GUID and exposes
+    /// no generated class interface of its own.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("3BE4F4C8-0A6E-4753-8845-AE7D30BCB343")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -97,7 +97,7 @@ namespace EMPINFOVIEWERLib
     /// the attribute expects. Together with _IEmpInfoViewerEvents_Event, this is what lets += on
     /// the events hook a COM connection point.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("17D93E3D-B9CE-4793-A089-E1C5C478852B")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("EMPINFOVIEWERLib._IEmpInfoViewerEvents\0\0")]
@@ -177,7 +177,7 @@ namespace EMPINFOVIEWERLib
         public virtual extern event _IEmpInfoViewerEvents_OnCloseViewerEventHandler OnCloseViewer;
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("B49AA368-DC65-4C72-9E79-3B6F0B6C3963")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -203,12 +203,12 @@ namespace EMPINFOVIEWERLib
     
     /// <summary>
     /// CoClass maps this interface to EmpIVSelectionClass, so `new EmpIVSelection()` compiles and
-    /// creates that class. TypeLibType 4176 is 0x1050: Dispatchable, Dual and Hidden.
+    /// creates that class.
     /// </summary>
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpIVSelectionClass))]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("26992B64-E53C-4C03-9854-607EF5E4AD03")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMemberAttribute("Item")]
     public interface EmpIVSelection : EMPAPPBASELib.IEmpAppItemList
     {
@@ -221,7 +221,7 @@ namespace EMPINFOVIEWERLib
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpInfoViewerClass))]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1A388B17-36A9-4C51-A7CC-3353014C4E27")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface EmpInfoViewer : IEmpInfoViewer
     {
     }
@@ -233,18 +233,18 @@ namespace EMPINFOVIEWERLib
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EmpInfoViewerItemClass))]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8501CDEC-3D89-4DB4-B665-E7F93AEAFC3C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface EmpInfoViewerItem : IEmpInfoViewerItem
     {
     }
     
     /// <summary>
-    /// TypeLibType 4160 is 0x1040: Dual and Dispatchable. Members are reached through the vtable
-    /// inherited from IEmpViewer, so declaration order must stay as it is.
+    /// Members are reached through the vtable inherited from IEmpViewer, so declaration order
+    /// must stay as it is.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1A388B17-36A9-4C51-A7CC-3353014C4E27")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmpInfoViewer : EMPGUIBASELib.IEmpViewer
     {
         [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
@@ -278,7 +278,7 @@ namespace EMPINFOVIEWERLib
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8501CDEC-3D89-4DB4-B665-E7F93AEAFC3C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEmpInfoViewerItem : EMPGUIBASELib.IEmpViewerItemEx
     {
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
@@ -295,7 +295,7 @@ namespace EMPINFOVIEWERLib
     /// must match what the viewer raises, while method order does not matter.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("4FA0D863-D0DA-4833-A2F3-68BA144E49FD")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IEmpInfoViewerEvents
