@@ -31,11 +31,11 @@ namespace EMPINFOVIEWERLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            // The interface ID is built from its 16-byte form. A different value would make
-            // FindConnectionPoint fail with a COMException instead of returning a point.
-            System.Guid tmp_guid = new System.Guid(new byte[] { 0x63, 0xD8, 0xA0, 0x4F, 0xDA, 0xD0, 0x33, 0x48, 0xA2, 0xF3, 0x68, 0xBA, 0x14, 0x4E, 0x49, 0xFD });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmp_guid, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            // The interface ID is the one declared on _IEmpInfoViewerEvents. A different value would
+            // make FindConnectionPoint fail with a COMException instead of returning a point.
+            System.Guid eventsInterfaceId = typeof(_IEmpInfoViewerEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref eventsInterfaceId, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             // The list is created only after the lookup succeeds. If FindConnectionPoint throws,
             // both fields keep their null values and the next add retries Init.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -904,10 +904,9 @@ namespace EMPINFOVIEWERLib {
         /// IConnectionPointContainer. Nothing is connected until the first add.
         /// </summary>
         public _IEmpInfoViewerEvents_EventProvider(object ConnectionPointContainer) {
-            System.Runtime.InteropServices.ComTypes.IConnectionPointContainer castedObject = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(ConnectionPointContainer));
             // Passing false makes this a short weak reference, which stops tracking the object
             // once it is finalized.
-            this.m_wkConnectionPointContainer = new System.WeakReference(castedObject, false);
+            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(ConnectionPointContainer)), false);
         }
         
         public void Dispose() {
